@@ -462,7 +462,7 @@ namespace NewDreamExam.util
                {
                    if (exam.code == err.code)
                    {
-                       if (er.Errorid.IndexOf(""+exam.code) == -1)
+                       if (("," + er.Errorid + ",").IndexOf("," + exam.code + ",") == -1)
                        {
                            if (er.Errorid.Equals(""))
                            {
@@ -482,9 +482,9 @@ namespace NewDreamExam.util
 
                if (single)
                {
-                   if (er.Errorid.IndexOf(code) != -1)
+                   if (("," + er.Errorid + ",").IndexOf("," + code + ",") != -1)
                    {                                
-                        int pos = er.Errorid.IndexOf(code);
+                        int pos = ("," + er.Errorid + ",").IndexOf("," + code + ",");
                         int end = Math.Min(pos + code.Length + 1, er.Errorid.Length);
                         er.Errorid = (er.Errorid.Substring(0, pos) + er.Errorid.Substring(end)).TrimEnd(',');
                         foreach (ExaminationQuestionModel err in er.Errorlist)
@@ -502,7 +502,7 @@ namespace NewDreamExam.util
 
 
 
-               if (er.HasBeenDoneid.IndexOf("" + exam.code) == -1)
+               if (("," + er.HasBeenDoneid + ",").IndexOf("," + exam.code + ",") == -1)
                {
                    if (er.HasBeenDoneid.Trim().Equals(""))
                    {
