@@ -50,6 +50,7 @@ namespace NewDreamExam.Tests
         protected List<Form> OnDialogs(Action<Form> act)
         {
             List<Form> seen = new List<Form>();
+            Application.Idle -= _idle;
             _idle = delegate
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
