@@ -41,6 +41,8 @@ namespace NewDreamExam.Tests
         public void HandInRecordsExactlyTheWrongQuestion()
         {
             Main main = ShowMain();
+            Find<NumericUpDown>(main, "numPart").Value = 1;
+            Find<NumericUpDown>(main, "numSection").Value = 11;
             OnDialogs(f =>
             {
                 if (f is SelectMoedel)
@@ -64,6 +66,7 @@ namespace NewDreamExam.Tests
             Assert.Equal(2, er.HasBeenDone);
             Assert.Equal(50, er.CorrectRate);
             Assert.Equal(4, Assert.Single(er.Errorlist).code);
+            Assert.Equal("错题：1", Find<Label>(main, "lblErrorNum").Text);
         }
 
         [Fact]
