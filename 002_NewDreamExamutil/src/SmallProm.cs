@@ -14,11 +14,6 @@ namespace NewDreamExam.util
         /// </summary>
         private SmallProblemModel _model;
 
-        public SmallProblemModel Model
-        {
-            get { return _model; }
-        }
-
         public SmallProm(SmallProblemModel model)
         {
             InitializeComponent();
