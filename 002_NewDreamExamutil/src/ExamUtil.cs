@@ -51,8 +51,7 @@ namespace NewDreamExam.util
                          Stream stream = new FileStream("dat/Political/Political.dat",
                              FileMode.Open, FileAccess.Read, FileShare.Read);
 
-                         List<ExaminationQuestionModel> llist = (List<ExaminationQuestionModel>)deserializer.Deserialize(stream);
-                         lists = llist;
+                         lists = (List<ExaminationQuestionModel>)deserializer.Deserialize(stream);
                          stream.Close();
                          stream.Dispose();
                      }
@@ -66,8 +65,7 @@ namespace NewDreamExam.util
                          Stream stream = new FileStream("dat/Political/Political" + num+".dat",
                              FileMode.Open, FileAccess.Read, FileShare.Read);
 
-                         List<ExaminationQuestionModel> llist = (List<ExaminationQuestionModel>)deserializer.Deserialize(stream);
-                         lists = llist;
+                         lists = (List<ExaminationQuestionModel>)deserializer.Deserialize(stream);
                          stream.Close();
                          stream.Dispose();
                      }
@@ -169,7 +167,7 @@ namespace NewDreamExam.util
             if (usermodel == null)
             {
                 NullLogin bnl = new NullLogin(main);
-                bnl.ShowDialog((Main)main);
+                bnl.ShowDialog(main);
                 return;
             }
             bool ture = false;
@@ -320,8 +318,7 @@ namespace NewDreamExam.util
                 Stream stream = new FileStream("config/loginout.ini",
                     FileMode.Open, FileAccess.Read, FileShare.Read);
 
-                List<ClientUserModel> llist = (List<ClientUserModel>)deserializer.Deserialize(stream);
-                list = llist;
+                list = (List<ClientUserModel>)deserializer.Deserialize(stream);
                 stream.Close();
                 stream.Dispose();
             }
@@ -403,8 +400,7 @@ namespace NewDreamExam.util
 
                Stream stream = new FileStream(filename,
                    FileMode.Create, FileAccess.Write, FileShare.None);
-               ErrorRecord lists = new ErrorRecord();
-               formatter.Serialize(stream, lists);
+               formatter.Serialize(stream, record);
                stream.Close();
                stream.Dispose();
            }
