@@ -365,16 +365,16 @@ namespace NewDreamExam.util
             return "";
         }
 
-        public static ErrorRecord GetRecord(long partid,long sctionid)
+        public static ErrorRecord GetRecord(long partid,long sectionid)
        {
 
-           String directors = GetDictor();
+           String directory = GetDirectory();
            ErrorRecord record = null;
 
-           string  filename = "dat/error/" + directors + "/" + directors + partid + "_" + sctionid + ".dat";
-           if (sctionid <= 0L)
+           string  filename = "dat/error/" + directory + "/" + directory + partid + "_" + sectionid + ".dat";
+           if (sectionid <= 0L)
            {
-               filename = "dat/error/" + directors + "/" + directors  + partid  + ".dat";
+               filename = "dat/error/" + directory + "/" + directory  + partid  + ".dat";
            }
 
           
@@ -390,9 +390,9 @@ namespace NewDreamExam.util
            }
            else
            {
-               if (!Directory.Exists("dat/error/" + directors))
+               if (!Directory.Exists("dat/error/" + directory))
                {
-                   Directory.CreateDirectory("dat/error/" + directors);
+                   Directory.CreateDirectory("dat/error/" + directory);
                }
                IFormatter formatter = new BinaryFormatter();
 
@@ -412,14 +412,14 @@ namespace NewDreamExam.util
            return record;
        }
 
-       public static void DeleteRecordFile(long partid, long sctionid)
+       public static void DeleteRecordFile(long partid, long sectionid)
        {
-           String directors = GetDictor();
+           String directory = GetDirectory();
 
-           string filename = "dat/error/" + directors + "/" + directors + partid + "_" + sctionid + ".dat";
-           if (sctionid <= 0L)
+           string filename = "dat/error/" + directory + "/" + directory + partid + "_" + sectionid + ".dat";
+           if (sectionid <= 0L)
            {
-               filename = "dat/error/" + directors + "/" + directors + partid  + ".dat";
+               filename = "dat/error/" + directory + "/" + directory + partid  + ".dat";
            }
 
           
@@ -433,22 +433,22 @@ namespace NewDreamExam.util
        {
            ErrorRecord er;
            long chapter=0L;
-           long sctionid=0L;
+           long sectionid=0L;
            String code;
            bool single;
 
            foreach (ExaminationQuestionModel exam in quests)
            {
                chapter = exam.Chapter.Value;
-               sctionid = 0L;
+               sectionid = 0L;
                if (exam.sectionId != null && exam.sectionId.Value > 0L)
                {
-                    sctionid = exam.sectionId.Value;
+                    sectionid = exam.sectionId.Value;
                }
 
                
 
-               er = GetRecord(chapter, sctionid);
+               er = GetRecord(chapter, sectionid);
 
 
 
@@ -516,28 +516,28 @@ namespace NewDreamExam.util
                er.CorrectRate = Convert.ToInt32(((er.HasBeenDone - er.ErrorNum) * 1.0 / er.HasBeenDone) * 100);
                
                // 保存记录文件
-               SaveRecordFile(chapter, sctionid, er);
+               SaveRecordFile(chapter, sectionid, er);
            }
        }
 
-       public static void SaveRecordFile(long partid, long sctionid,ErrorRecord rocord)
+       public static void SaveRecordFile(long partid, long sectionid,ErrorRecord record)
        {
 
-           String directors = GetDictor();
-           string filename = "dat/error/" + directors + "/" + directors + partid + "_" + sctionid + ".dat";
-           if (sctionid <= 0L)
+           String directory = GetDirectory();
+           string filename = "dat/error/" + directory + "/" + directory + partid + "_" + sectionid + ".dat";
+           if (sectionid <= 0L)
            {
-               filename = "dat/error/" + directors + "/" + directors + partid + ".dat";
+               filename = "dat/error/" + directory + "/" + directory + partid + ".dat";
            }
                 IFormatter formatter = new BinaryFormatter();
                 Stream stream = new FileStream(filename,
                     FileMode.Create, FileAccess.Write, FileShare.None);
-                formatter.Serialize(stream, rocord);
+                formatter.Serialize(stream, record);
                 stream.Close();
                 stream.Dispose();
 
        }
-       public static String GetDictor()
+       public static String GetDirectory()
        {
            String filename = "";
            if (examType == 0)
