@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Xml.Serialization;
-using System.Windows.Forms;
 using com.Model;
 
 namespace NewDreamExam.util
@@ -75,7 +73,7 @@ namespace NewDreamExam.util
         /// <summary>
         /// 错题集合
         /// </summary>
-        private System.Collections.Generic.List<com.Model.ExaminationQuestionModel> _errorlist = new List<com.Model.ExaminationQuestionModel>();
+        private List<ExaminationQuestionModel> _errorlist = new List<ExaminationQuestionModel>();
 
         /// <summary>
         /// Starts as an empty list. The setter accepts null, which later reads would then receive.
